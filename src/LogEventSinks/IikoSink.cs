@@ -20,20 +20,19 @@ namespace Plugin.Extension.LogEventSinks
 
             // This check must stay ahead of the plain Error branch, or errors would reach the
             // front log without their exception.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 Resto.Front.Api.PluginContext.Log.Error(message, logEvent.Exception);    
                 return;
             }
             
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 Resto.Front.Api.PluginContext.Log.Error(message);
                 return;
             }
             
-            // Fatal, Warning, Debug and Verbose all fall through to Warn below, so Fatal events
-            // never log as errors.
+            // Fatal goes where Error goes above; Warning, Debug and Verbose fall through to Warn below.
             if (logEvent.Level == LogEventLevel.Information)
             {
                 Resto.Front.Api.PluginContext.Log.Info(message);    
